@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class TimedObjectDestructor : MonoBehaviour
 {
+    public float timeOut;
+    public bool detachChildren;
+
     public TimedObjectDestructor()
     {
         timeOut = 1f;
@@ -31,6 +34,11 @@ public partial class TimedObjectDestructor : MonoBehaviour
 [Serializable]
 public partial class cameraMove : MonoBehaviour
 {
+    public float rSpeed;
+    public float mSpeed;
+    private float X;
+    private float Y;
+
     public cameraMove()
     {
         rSpeed = 3f;
