@@ -19,10 +19,9 @@ public partial class TimedObjectDestructor : MonoBehaviour
 
     public virtual void DestroyNow()
     {
-        var ownTransform = transform;
         // Detached children are not destroyed with this object.
         if (detachChildren)
-            ownTransform.DetachChildren();
+            transform.DetachChildren();
         UnityEngine.Object.DestroyObject(gameObject);
     }
 
