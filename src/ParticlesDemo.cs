@@ -48,10 +48,9 @@ public partial class cameraMove : MonoBehaviour
     {
         X += Input.GetAxis("Mouse X") * rSpeed;
         Y += Input.GetAxis("Mouse Y") * rSpeed;
-        var yawTransform = transform;
         // The rotation is rebuilt from the running totals every frame, with yaw first and pitch
         // applied on top, so turning never builds up roll.
-        yawTransform.localRotation = Quaternion.AngleAxis(X, Vector3.up);
+        transform.localRotation = Quaternion.AngleAxis(X, Vector3.up);
         var pitchTransform = transform;
         pitchTransform.localRotation = pitchTransform.localRotation * Quaternion.AngleAxis(Y, Vector3.left);
         var forwardTransform = transform;
